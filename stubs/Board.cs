@@ -75,7 +75,7 @@ namespace TstHid1
 			{
 				buffer[offset + 1] = board.command;
 				buffer[offset + 2] = (byte)(board.Pressed ? 0x00 : 0x01);
-				return 65;
+				return count;
 			}
 
 			public override void GetFeature(byte[] buffer, int offset, int count) => throw new NotSupportedException();
